@@ -31,11 +31,11 @@ namespace com.evrivo.lib.BlazorComponents.Models.ComponentDatas
         public static string? OptionValue<T>(OptionItem<T> arg) =>  arg.Value?.ToString();
         public static string? OptionText<T>(OptionItem<T> arg) => arg.Text;
 
-        public static OptionList<T> ToOptionList<T>(this IEnumerable<OptionItem<T>> ienumerable)
+        public static OptionList<T> ToOptionList<T>(this IEnumerable<OptionItem<T>> items)
         {
             OptionList<T> ret = new ();
 
-            foreach (var item in ienumerable)
+            foreach (var item in items)
                 ret.Add (item);
 
             return ret;
