@@ -52,6 +52,6 @@ namespace com.evrivo.lib.BlazorComponents.Models.ComponentDatas
         /// Lists every member of T in the order Enum.GetValues returns them, without a blank entry.
         /// </summary>
         public static OptionList<T> GetOptionList<T>() where T : Enum => 
-            ToOptionList<T>(Enum.GetValues(typeof(T)).Cast<T>().ToList<T>());
+            ToOptionList<T>(Enum.GetValues(typeof(T)).Cast<T>());
     }
 }
